@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
@@ -25,17 +24,16 @@ namespace Tests
             Assert.Empty(Invalid(new SendMessageViewModel
             {
                 Message_Content = "内容",
-                DatabaseFile_Id = Guid.NewGuid(),
                 Message_ContentType = MessageContentTypes.Text
             }));
         }
 
         [Fact]
-        public void RangeRequiredAndNullableRequiredFail()
+        public void RangeAndRequiredFail()
         {
             Assert.Equal(new[] { "Hit" }, Invalid(new AccumulateUserCourseHitViewModel { UserCourse_Id = 1, Hit = 0 }));
             Assert.Equal(new[] { "Code" }, Invalid(new ExchangeWeChatCodeViewModel { Code = "" }));
-            Assert.Equal(new[] { "DatabaseFile_Id" }, Invalid(new SendMessageViewModel { Message_Content = "内容" }));
+            Assert.Equal(new[] { "Message_Content" }, Invalid(new SendMessageViewModel { Message_Content = "" }));
         }
     }
 }

@@ -4,8 +4,7 @@ using System.ComponentModel.DataAnnotations;
 namespace Priritix.Models.ViewModels
 {
     /// <summary>
-    /// DatabaseFile_Id is nullable but Required, so validation rejects a message sent without a
-    /// file id.
+    /// DatabaseFile_Id is optional, so a text message is sent without a file id.
     /// </summary>
     public class SendMessageViewModel
     {
@@ -33,7 +32,6 @@ namespace Priritix.Models.ViewModels
         /// 数据ID
         /// </summary>
         [Display(Name = "文件")]
-        [Required]
         public Guid? DatabaseFile_Id { get; set; }
 
         /// <summary>
