@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 
 namespace PandorasBox
 {
@@ -14,10 +15,10 @@ namespace PandorasBox
         private readonly Enum enumObject;
         private readonly Type enumType;
         /// <summary>
-        /// Keyed by enum type, each list holds one entry per distinct value text; locking guards
-        /// adds, not the reads.
+        /// Keyed by enum type, each list holds one entry per distinct value text; the dictionary is
+        /// safe to read while a type is added, and the lists are read and added to under the lock.
         /// </summary>
-        private static readonly Dictionary<Type, List<EnumDisplayNameCache>> cache = new Dictionary<Type, List<EnumDisplayNameCache>>();
+        private static readonly ConcurrentDictionary<Type, List<EnumDisplayNameCache>> cache = new ConcurrentDictionary<Type, List<EnumDisplayNameCache>>();
         public EnumDisplayNameCacheManager(Enum enumObject)
         {
             this.enumObject = enumObject;
@@ -39,12 +40,14 @@ namespace PandorasBox
                     if (!cache.TryGetValue(enumType, out caches))
                     {
                         caches = new List<EnumDisplayNameCache>();
-                        cache.Add(enumType, caches);
+                        cache.TryAdd(enumType, caches);
                     }
                 }
             }
             //search cache by enum name
-            EnumDisplayNameCache result = caches.FirstOrDefault(x => x.Name == enumObjectName);
+            EnumDisplayNameCache result;
+            lock (cache)
+                result = caches.FirstOrDefault(x => x.Name == enumObjectName);
             if (result == null)
             {
                 //create new
