@@ -69,8 +69,8 @@ namespace PandorasBox
             //顯示分頁資訊
             List<PagingInfo> data = new List<PagingInfo>();
 
-            // Invalid input gives an empty list; an active page of 0 is let through.
-            if (this.Count <= 0 || this.Display < 0 || this.Active < 0 || this.Active > this.Count)
+            // Invalid input gives an empty list; the active page counts from 1.
+            if (this.Count <= 0 || this.Display < 0 || this.Active < 1 || this.Active > this.Count)
                 return data;
 
             // With a single page and HideIfEmpty on, no buttons are returned at all.
