@@ -21,8 +21,8 @@ namespace PandorasBox
             Type destinationType = destination.GetType();
             // The property pairing is built from the runtime types, so a derived destination also
             // receives its own extra public properties.
-            CopyPropertyCacheManager cacheManger = new CopyPropertyCacheManager(source.GetType(), destinationType);
-            IEnumerable<PropertyInfoCache> caches = cacheManger.GetCache();
+            CopyPropertyCacheManager cacheManager = new CopyPropertyCacheManager(source.GetType(), destinationType);
+            IEnumerable<PropertyInfoCache> caches = cacheManager.GetCache();
             // Exclusion matches source property names exactly and case-sensitively; a null list
             // excludes nothing.
             if (excludePropertyNames != null)

@@ -50,16 +50,16 @@ namespace PandorasBox
             if (result == false)
             {
                 //Nullable<T> to T
-                bool a = source.IsAssignableFrom(dest) && source.IsGenericType &&
+                bool nullableToValue = source.IsAssignableFrom(dest) && source.IsGenericType &&
                     source.GetGenericTypeDefinition() == nullableType;
                 //T to Nullable<T>
-                bool b = dest.IsAssignableFrom(source) && dest.IsGenericType &&
+                bool valueToNullable = dest.IsAssignableFrom(source) && dest.IsGenericType &&
                     dest.GetGenericTypeDefinition() == nullableType;
                 //Enum to int
-                bool c = (source.IsEnum && dest == typeof(int)) || (dest.IsEnum && source == typeof(int));
+                bool enumAndInt = (source.IsEnum && dest == typeof(int)) || (dest.IsEnum && source == typeof(int));
                 // Nullable-to-T pairs are accepted here even though the setter throws when the
                 // value is null; that failure is caught at copy time.
-                result = a || b || c;
+                result = nullableToValue || valueToNullable || enumAndInt;
             }
             return result;
         }

@@ -86,15 +86,15 @@ namespace PandorasBox
             // Ensures the loop only runs when there is something to translate.
             if (enumNames.Length == 0)
                 return enumNames;
-            var enumFiles = Enum.GetValues(enumType).Cast<Enum>();
+            var enumValues = Enum.GetValues(enumType).Cast<Enum>();
             for (int i = 0; i < enumNames.Length; i++)
             {
                 // A value with no matching member, such as an undefined number, keeps its ToString
                 // text.
-                var enumFile = enumFiles.FirstOrDefault(x => x.ToString() == enumNames[i]);
-                if (enumFile != null)
+                var enumValue = enumValues.FirstOrDefault(x => x.ToString() == enumNames[i]);
+                if (enumValue != null)
                 {
-                    FieldInfo field = enumType.GetField(enumFile.ToString());
+                    FieldInfo field = enumType.GetField(enumValue.ToString());
                     // A matched member without a DisplayAttribute becomes null in the array.
                     enumNames[i] =
                         (field?.GetCustomAttributes(true)?.OfType<DisplayAttribute>()?.FirstOrDefault())?.Name;

@@ -32,12 +32,12 @@ namespace PandorasBox
         /// <summary>
         /// 複製
         /// </summary>
-        /// <param name="scr">來源物件</param>
-        public void Copy(MessageResult scr)
+        /// <param name="src">來源物件</param>
+        public void Copy(MessageResult src)
         {
             // Overwrites both fields; a null argument throws.
-            this.Succeed = scr.Succeed;
-            this.Message = scr.Message;
+            this.Succeed = src.Succeed;
+            this.Message = src.Message;
         }
 
         /// <summary>

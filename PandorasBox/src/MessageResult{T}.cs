@@ -33,12 +33,12 @@ namespace PandorasBox
         }
 
         /// <summary>
-        /// Result is assigned after Copy so it ends up equal to scr.Result; a null scr throws.
+        /// Result is assigned after Copy so it ends up equal to src.Result; a null src throws.
         /// </summary>
-        public void SetResult(MessageResult<T> scr)
+        public void SetResult(MessageResult<T> src)
         {
-            this.Copy(scr);
-            this.Result = scr.Result;
+            this.Copy(src);
+            this.Result = src.Result;
         }
 
         public T Result { get; set; }

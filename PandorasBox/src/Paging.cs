@@ -11,21 +11,21 @@ namespace PandorasBox
         /// 分頁器
         /// <para>顯示個數預設為10</para>
         /// </summary>
-        /// <param name="pageCount">總頁數(-=>Paging.Build取得總頁數方法)</param>
+        /// <param name="pageCount">總頁數(-=>Paging.ComputePageCount取得總頁數方法)</param>
         /// <param name="active">當前頁面(從1開始)</param>
         public Paging(int pageCount, int active) : this(pageCount, active, 10, false, true, true) { }
 
         /// <summary>
         /// 分頁器
         /// </summary>
-        /// <param name="pageCount">總頁數(-=>Paging.Build取得總頁數方法)</param>
+        /// <param name="pageCount">總頁數(-=>Paging.ComputePageCount取得總頁數方法)</param>
         /// <param name="active">當前頁面(從1開始)</param> 
         public Paging(int pageCount, int active, int display) : this(pageCount, active, display, false, true, true) { }
 
         /// <summary>
         /// 分頁器
         /// </summary>
-        /// <param name="pageCount">總頁數(-=>Paging.Build取得總頁數方法)</param>
+        /// <param name="pageCount">總頁數(-=>Paging.ComputePageCount取得總頁數方法)</param>
         /// <param name="active">當前頁面(從1開始)</param>
         /// <param name="hideIfEmpty">總頁數為1則不回傳分頁按鈕</param>
         public Paging(int pageCount, int active, int display, bool hideIfEmpty) : this(pageCount, active, display, hideIfEmpty, true, true) { }
@@ -33,7 +33,7 @@ namespace PandorasBox
         /// <summary>
         /// 分頁器
         /// </summary>
-        /// <param name="pageCount">總頁數(-=>Paging.Build取得總頁數方法)</param>
+        /// <param name="pageCount">總頁數(-=>Paging.ComputePageCount取得總頁數方法)</param>
         /// <param name="active">當前頁面(從1開始)</param>
         /// <param name="hideIfEmpty">總頁數為1則不回傳分頁按鈕</param>
         /// <param name="beforeDot">超過顯示個數是否顯示(...)</param>
