@@ -18,10 +18,9 @@ namespace PandorasBox
             // A null source or destination makes the whole copy a no-op rather than an error.
             if (source == null || destination == null)
                 return;
-            Type destinationType = destination.GetType();
             // The property pairing is built from the runtime types, so a derived destination also
             // receives its own extra public properties.
-            CopyPropertyCacheManager cacheManager = new CopyPropertyCacheManager(source.GetType(), destinationType);
+            CopyPropertyCacheManager cacheManager = new CopyPropertyCacheManager(source.GetType(), destination.GetType());
             IEnumerable<PropertyInfoCache> caches = cacheManager.GetCache();
             // Exclusion matches source property names exactly and case-sensitively; a null list
             // excludes nothing.

@@ -78,8 +78,8 @@ namespace PandorasBox
         static IEnumerable<PropertyInfoCache> GetPropertyInfoCaches(Type sourceType, Type destType)
         {
             List<PropertyInfoCache> caches = new List<PropertyInfoCache>();
-            var destProps = (destType.GetProperties(BindingFlags.Instance | BindingFlags.Public));
-            var sourceProps = (sourceType.GetProperties(BindingFlags.Instance | BindingFlags.Public));
+            var destProps = destType.GetProperties(BindingFlags.Instance | BindingFlags.Public);
+            var sourceProps = sourceType.GetProperties(BindingFlags.Instance | BindingFlags.Public);
             foreach (var sourceProperty in sourceProps)
             {
                 // Names are matched exactly; the first same-named destination property wins.

@@ -53,8 +53,7 @@ namespace PandorasBox
         {
             // Only a direct member access such as m => m.Name is handled; anything else, including
             // a boxing Convert, gives null.
-            var body = expression.Body;
-            var member = body as MemberExpression;
+            var member = expression.Body as MemberExpression;
             if (member == null)
                 return null;
             // The declaring type is used, so an attribute on a base-class member is found.

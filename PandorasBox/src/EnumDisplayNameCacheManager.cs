@@ -51,8 +51,7 @@ namespace PandorasBox
             if (result == null)
             {
                 //create new
-                var names = DisplayNameHelper.GetDisplayNames(enumObject);
-                result = new EnumDisplayNameCache() { Name = enumObjectName, DisplayNames = names };
+                result = new EnumDisplayNameCache() { Name = enumObjectName, DisplayNames = DisplayNameHelper.GetDisplayNames(enumObject) };
                 //update cache
                 lock (cache)
                 {

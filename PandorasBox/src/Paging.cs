@@ -57,7 +57,7 @@ namespace PandorasBox
         public static int ComputePageCount(int dataCount, int pageSize)
         {
             // Rounds up so a partial last page counts: 51 items at 25 per page gives 3.
-            return (int)Math.Ceiling((double)dataCount / (double)pageSize);
+            return (int)Math.Ceiling((double)dataCount / pageSize);
         }
 
         /// <summary>
